@@ -25,8 +25,7 @@ public class FlurryPlugin : MonoBehaviour
 	
 	public static void startSession() {
 		#if UNITY_ANDROID && (!UNITY_EDITOR)
-		AndroidJavaClass flurry = new AndroidJavaClass("com.flurry.android.FlurryAgent");
-
+		using (AndroidJavaClass flurry = new AndroidJavaClass("com.flurry.android.FlurryAgent"))
 		using (AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
 			using (AndroidJavaObject activity = player.GetStatic<AndroidJavaObject>("currentActivity"))
@@ -39,8 +38,7 @@ public class FlurryPlugin : MonoBehaviour
 	
 	public static void endSession() {
 		#if UNITY_ANDROID && (!UNITY_EDITOR)
-		AndroidJavaClass flurry = new AndroidJavaClass("com.flurry.android.FlurryAgent");
-
+		using (AndroidJavaClass flurry = new AndroidJavaClass("com.flurry.android.FlurryAgent"))
 		using (AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
 			using (AndroidJavaObject activity = player.GetStatic<AndroidJavaObject>("currentActivity"))
@@ -53,8 +51,10 @@ public class FlurryPlugin : MonoBehaviour
 	
 	public static void logEvent(string eventName) {
 		#if UNITY_ANDROID && (!UNITY_EDITOR)
-		AndroidJavaClass flurry = new AndroidJavaClass("com.flurry.android.FlurryAgent");
-		flurry.CallStatic("logEvent", eventName);
+		using (AndroidJavaClass flurry = new AndroidJavaClass("com.flurry.android.FlurryAgent"))
+		{
+			flurry.CallStatic("logEvent", eventName);
+		}
 		#endif
 	}
 }
